@@ -89,6 +89,7 @@ namespace MB4000_Opos_Test
         private System.Windows.Forms.Label lab_MarqueeRepeatWait;
         private System.Windows.Forms.Label pdrv_lab;
         private System.Windows.Forms.TextBox pdrv_text;
+        private System.Windows.Forms.Button but_set;
         /// <summary>
         /// Last character set index sent to the device. It starts at 0, so selecting index 0 before
         /// any other selection writes nothing.
@@ -339,6 +340,7 @@ namespace MB4000_Opos_Test
             this.cb_CursorUpdate = new System.Windows.Forms.CheckBox();
             this.cb_CapCursorType = new System.Windows.Forms.ComboBox();
             this.tabPage1 = new System.Windows.Forms.TabPage();
+            this.but_set = new System.Windows.Forms.Button();
             this.pdrv_text = new System.Windows.Forms.TextBox();
             this.pdrv_lab = new System.Windows.Forms.Label();
             this.cb_CapUpdateStatistics = new System.Windows.Forms.CheckBox();
@@ -952,6 +954,7 @@ namespace MB4000_Opos_Test
             // 
             // tabPage1
             // 
+            this.tabPage1.Controls.Add(this.but_set);
             this.tabPage1.Controls.Add(this.pdrv_text);
             this.tabPage1.Controls.Add(this.pdrv_lab);
             this.tabPage1.Controls.Add(this.cb_CapUpdateStatistics);
@@ -987,6 +990,16 @@ namespace MB4000_Opos_Test
             this.tabPage1.TabIndex = 0;
             this.tabPage1.Text = "general";
             this.tabPage1.UseVisualStyleBackColor = true;
+            // 
+            // but_set
+            // 
+            this.but_set.Location = new System.Drawing.Point(440, 28);
+            this.but_set.Name = "but_set";
+            this.but_set.Size = new System.Drawing.Size(75, 23);
+            this.but_set.TabIndex = 182;
+            this.but_set.Text = "Set";
+            this.but_set.UseVisualStyleBackColor = true;
+            this.but_set.Click += new System.EventHandler(this.but_set_Click);
             // 
             // pdrv_text
             // 
