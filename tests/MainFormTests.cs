@@ -101,5 +101,23 @@ namespace MB4000_Opos_Test.Tests
             Assert.EndsWith("DisplayText :0, res = 0\r\n", Log);
             Assert.Equal("|HI \x1B                | 22220000000000000000", Rows()[0]);
         }
+
+        [Fact]
+        public void SetWritesCursorTypeOnlyForItemsZeroAndFour()
+        {
+            Open();
+            ShowPage("tabPage_properties");
+            ComboBox cursorTypes = Get<ComboBox>(properties, "cb_CapCursorType");
+
+            cursorTypes.SelectedIndex = 4;
+            Click(properties, "but_set");
+            Assert.Equal(16, Device.CursorType);
+            cursorTypes.SelectedIndex = 0;
+            Click(properties, "but_set");
+            Assert.Equal(1, Device.CursorType);
+            cursorTypes.SelectedIndex = 2;
+            Click(properties, "but_set");
+            Assert.Equal(1, Device.CursorType);
+        }
     }
 }
