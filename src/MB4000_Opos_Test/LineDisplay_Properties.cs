@@ -993,7 +993,7 @@ namespace MB4000_Opos_Test
             // 
             // but_set
             // 
-            this.but_set.Location = new System.Drawing.Point(440, 28);
+            this.but_set.Location = new System.Drawing.Point(333, 53);
             this.but_set.Name = "but_set";
             this.but_set.Size = new System.Drawing.Size(75, 23);
             this.but_set.TabIndex = 182;
