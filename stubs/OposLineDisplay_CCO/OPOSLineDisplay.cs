@@ -151,7 +151,7 @@ namespace OposLineDisplay_CCO
             get { return enabled; }
             set
             {
-                ResultCode = !opened ? OPOS_E_CLOSED : !claimed ? OPOS_E_NOTCLAIMED : OPOS_SUCCESS;
+                ResultCode = ClaimState();
                 if (ResultCode == OPOS_SUCCESS)
                     enabled = value;
             }
@@ -185,7 +185,7 @@ namespace OposLineDisplay_CCO
 
         public int ReleaseDevice()
         {
-            ResultCode = !opened ? OPOS_E_CLOSED : !claimed ? OPOS_E_NOTCLAIMED : OPOS_SUCCESS;
+            ResultCode = ClaimState();
             if (ResultCode == OPOS_SUCCESS)
                 claimed = enabled = false;
             return ResultCode;
@@ -317,9 +317,15 @@ namespace OposLineDisplay_CCO
         /// <summary>Leaves in ResultCode what a call on the device gives: the state's error, else 106 when not legal.</summary>
         private int Check(bool legal)
         {
-            ResultCode = !opened ? OPOS_E_CLOSED : !claimed ? OPOS_E_NOTCLAIMED : !enabled ? OPOS_E_DISABLED
-                       : legal ? OPOS_SUCCESS : OPOS_E_ILLEGAL;
+            int state = ClaimState();
+            ResultCode = (state != OPOS_SUCCESS) ? state : !enabled ? OPOS_E_DISABLED : legal ? OPOS_SUCCESS : OPOS_E_ILLEGAL;
             return ResultCode;
+        }
+
+        /// <summary>101 when closed, 103 when not claimed, else 0.</summary>
+        private int ClaimState()
+        {
+            return !opened ? OPOS_E_CLOSED : !claimed ? OPOS_E_NOTCLAIMED : OPOS_SUCCESS;
         }
 
         private bool Exists(int window)
