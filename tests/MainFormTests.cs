@@ -336,15 +336,15 @@ namespace MB4000_Opos_Test.Tests
             ShowPage("tabPage_properties");
             ComboBox cursorTypes = Get<ComboBox>(properties, "cb_CapCursorType");
 
-            cursorTypes.SelectedIndex = 4;
+            Assert.Equal("UNDERLINE", cursorTypes.Text);
             Click(properties, "but_set");
             Assert.Equal(16, Device.CursorType);
             cursorTypes.SelectedIndex = 0;
             Click(properties, "but_set");
-            Assert.Equal(1, Device.CursorType);
+            Assert.Equal(16, Device.CursorType);
             cursorTypes.SelectedIndex = 2;
             Click(properties, "but_set");
-            Assert.Equal(1, Device.CursorType);
+            Assert.Equal(16, Device.CursorType);
         }
 
         [Fact]

@@ -70,7 +70,7 @@ namespace OposLineDisplay_CCO
         public bool CapBlinkRate => true;
         public bool CapBrightness => true;
         public bool CapCompareFirmwareVersion => false;
-        public int CapCursorType => 1 | 16;
+        public int CapCursorType => 8 | 16;
         public bool CapCustomGlyph => true;
         public bool CapDescriptors => true;
         public bool CapHMarquee => false;
