@@ -531,20 +531,20 @@ namespace OPOS_CONST_DEF
             PTR_SUE_SLP_NEAREMPTY=28,//ニアエンド用紙検出	OPOSPrinter
             PTR_SUE_SLP_PAPEROK=29,//ペーパーエンド未検出	OPOSPrinter
             /// <summary>
-            /// These follow per-station blocks of four (EMPTY, NEAREMPTY, HEAD_CLEANING, OK).
+            /// These follow per-station blocks of four (EMPTY, HEAD_CLEANING, NEAREMPTY, OK).
             /// Journal is 41 to 44, receipt 45 to 48 and slip 49 to 52.
             /// </summary>
             PTR_SUE_JRN_CARTRIDGE_EMPTY=41,//インク極消耗センサ状態 CapXxxCartridgeSensor(カートリッジが極消耗の状態)	OPOSPrinter
-            PTR_SUE_JRN_CARTRIDGE_NEAREMPTY=42,//    -    　　　  　　　　　　  CapXxxCartridgeSensor  （カートリッジがニアエンドの状態）    OPOSPrinter
-            PTR_SUE_JRN_HEAD_CLEANING=43,//                       -     　　　　　CapXxxCartridgeSensor（ ヘッドクリーニング中）                       OPOSPrinter
+            PTR_SUE_JRN_CARTRIDGE_NEAREMPTY=43,//    -    　　　  　　　　　　  CapXxxCartridgeSensor  （カートリッジがニアエンドの状態）    OPOSPrinter
+            PTR_SUE_JRN_HEAD_CLEANING=42,//                       -     　　　　　CapXxxCartridgeSensor（ ヘッドクリーニング中）                       OPOSPrinter
             PTR_SUE_JRN_CARTRIDGE_OK=44,//                        -        　　　　CapXxxCartridgeSensor（カートリッジセンサを設置していない場合、またはカートリッジセンサが正常な場合）              OPOSPrinter
             PTR_SUE_REC_CARTRIDGE_EMPTY=45,//                      -        　　　　CapXxxCartridgeSensor                                           OPOSPrinter
-            PTR_SUE_REC_CARTRIDGE_NEAREMPTY=46,//                  -        　　　　CapXxxCartridgeSensor                                           OPOSPrinter
-            PTR_SUE_REC_HEAD_CLEANING=47,//                        -        　　　　CapXxxCartridgeSensor                                           OPOSPrinter
+            PTR_SUE_REC_CARTRIDGE_NEAREMPTY=47,//                  -        　　　　CapXxxCartridgeSensor                                           OPOSPrinter
+            PTR_SUE_REC_HEAD_CLEANING=46,//                        -        　　　　CapXxxCartridgeSensor                                           OPOSPrinter
             PTR_SUE_REC_CARTRIDGE_OK=48,//                         -        　　　　CapXxxCartridgeSensor                                          OPOSPrinter
             PTR_SUE_SLP_CARTRIDGE_EMPTY=49,//                      -        　　　　CapXxxCartridgeSensor                                            OPOSPrinter
-            PTR_SUE_SLP_CARTRIDGE_NEAREMPTY=50,//                  -        　　　　CapXxxCartridgeSensor                                         OPOSPrinter
-            PTR_SUE_SLP_HEAD_CLEANING=51,//                        -        　　　　CapXxxCartridgeSensor                                        OPOSPrinter
+            PTR_SUE_SLP_CARTRIDGE_NEAREMPTY=51,//                  -        　　　　CapXxxCartridgeSensor                                         OPOSPrinter
+            PTR_SUE_SLP_HEAD_CLEANING=50,//                        -        　　　　CapXxxCartridgeSensor                                        OPOSPrinter
             PTR_SUE_SLP_CARTRIDGE_OK =52,//                        -        　　　　    CapXxxCartridgeSensor                                    OPOSPrinter
             /// <summary>
             /// IDLE (1001) is outside the 11 to 52 range used for cover, paper and cartridge
