@@ -304,7 +304,7 @@ namespace MB4000_Opos_Test.Tests
             Assert.Equal("4", Get<TextBox>(properties, "txt_DeviceWindows").Text);
             Assert.Equal("8", Get<TextBox>(properties, "txt_DeviceDescriptors").Text);
             Assert.Equal(new object[] { "437", "850", "932" }, characterSets.Items.Cast<object>());
-            Assert.Equal(0, characterSets.SelectedIndex);
+            Assert.Equal("437", characterSets.Text);
             Assert.Equal(Device.ServiceObjectDescription, Get<TextBox>(properties, "pdrv_text").Text);
         }
 
@@ -321,9 +321,9 @@ namespace MB4000_Opos_Test.Tests
 
             ComboBox characterSets = Get<ComboBox>(properties, "cb_CharacterSetList");
             characterSets.SelectedIndex = 2;
-            Assert.Equal(2, Device.CharacterSet);
+            Assert.Equal(932, Device.CharacterSet);
             characterSets.SelectedIndex = 0;
-            Assert.Equal(0, Device.CharacterSet);
+            Assert.Equal(437, Device.CharacterSet);
 
             Get<CheckBox>(properties, "chkFreezeEvents").Checked = true;
             Assert.True(Device.FreezeEvents);
@@ -338,13 +338,13 @@ namespace MB4000_Opos_Test.Tests
 
             Assert.Equal("UNDERLINE", cursorTypes.Text);
             Click(properties, "but_set");
-            Assert.Equal(16, Device.CursorType);
+            Assert.Equal(4, Device.CursorType);
             cursorTypes.SelectedIndex = 0;
             Click(properties, "but_set");
-            Assert.Equal(16, Device.CursorType);
+            Assert.Equal(0, Device.CursorType);
             cursorTypes.SelectedIndex = 2;
             Click(properties, "but_set");
-            Assert.Equal(16, Device.CursorType);
+            Assert.Equal(0, Device.CursorType);
         }
 
         [Fact]

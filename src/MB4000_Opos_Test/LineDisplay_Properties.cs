@@ -91,8 +91,8 @@ namespace MB4000_Opos_Test
         private System.Windows.Forms.TextBox pdrv_text;
         private System.Windows.Forms.Button but_set;
         /// <summary>
-        /// Last character set index sent to the device. It starts at 0, so selecting index 0 before
-        /// any other selection writes nothing.
+        /// List place of the last character set sent to the device. It starts at 0, so selecting
+        /// place 0 before any other selection writes nothing.
         /// </summary>
         private int select_index;
         public LineDisplay_Properties()
@@ -177,9 +177,9 @@ namespace MB4000_Opos_Test
             string[] substrings = SubStrings.Split(new char[] { ',' });
 
             cb_CharacterSetList.Items.AddRange(substrings);
-            // CharacterSet is used as a position in the split list. For "A,B" it must be 0 or 1.
-            // This raises n_CharacterSet_Changed, which writes the value back when it is not 0.
-            cb_CharacterSetList.SelectedIndex = LineDispMB4000.CharacterSet;
+            // CharacterSet is a code page from the list, selected at its place in the split list.
+            // This raises n_CharacterSet_Changed, which writes it back when that place is not 0.
+            cb_CharacterSetList.SelectedIndex = cb_CharacterSetList.Items.IndexOf(LineDispMB4000.CharacterSet + "");
 
             cb_MarqueeFormat.SelectedIndex = LineDispMB4000.MarqueeFormat;
             n_MarqueeRepeatWait.Text = LineDispMB4000.MarqueeRepeatWait + "";
@@ -197,7 +197,7 @@ namespace MB4000_Opos_Test
             txt_rows.Text = LineDispMB4000.Rows + "";
             n_CursorColumn.Value = LineDispMB4000.CursorColumn;
             n_CursorRow.Value = LineDispMB4000.CursorRow;
-            cb_CharacterSetList.SelectedIndex = LineDispMB4000.CharacterSet;
+            cb_CharacterSetList.SelectedIndex = cb_CharacterSetList.Items.IndexOf(LineDispMB4000.CharacterSet + "");
             n_DeviceBrightness.Value = LineDispMB4000.DeviceBrightness;
             n_CurrentWindow.Value = LineDispMB4000.CurrentWindow;
         }
@@ -205,11 +205,11 @@ namespace MB4000_Opos_Test
         {
             LineDispMB4000.FreezeEvents = chkFreezeEvents.Checked;
             
-            // Only items 0 and 4 are written: 1<<0 = 1 and 1<<4 = 16. Any other selection leaves
-            // CursorType unchanged.
+            // Only items 0 and 4 are written, and an item's place is its OPOS CursorType value: 0 for
+            // NONE and 4 for UNDERLINE. Any other selection leaves CursorType unchanged.
             if (cb_CapCursorType.SelectedIndex == 0 || cb_CapCursorType.SelectedIndex == 4)
             {
-                LineDispMB4000.CursorType = (1 << cb_CapCursorType.SelectedIndex);
+                LineDispMB4000.CursorType = cb_CapCursorType.SelectedIndex;
             }
         }
 
@@ -256,11 +256,11 @@ namespace MB4000_Opos_Test
 
         private void n_CharacterSet_Changed(object sender, System.EventArgs e)
         {
-            // Writes only when the index differs from the last one sent. Repeated events for the
-            // same selection cause no device call.
+            // Writes the selected code page only when its place differs from the last one sent.
+            // Repeated events for the same selection cause no device call.
             if (select_index != cb_CharacterSetList.SelectedIndex)
             {
-                LineDispMB4000.CharacterSet = cb_CharacterSetList.SelectedIndex;
+                LineDispMB4000.CharacterSet = int.Parse(cb_CharacterSetList.SelectedItem + "");
                 select_index = cb_CharacterSetList.SelectedIndex;
             }
             

@@ -87,8 +87,8 @@ namespace MB4000_Opos_Test
             int len = (ptr.Length + 1) / 2;
             byte[] cmd = new byte[len];
             int mod = ptr.Length % 2;
-            // The flag is cleared before every conversion and checked after each pair, so bad
-            // input stops the method before anything is sent.
+            // The flag is cleared before every conversion and checked after each pair and after the
+            // unpaired last character, so bad input stops the method before anything is sent.
             this.isError = false;
             // Only whole pairs are read here, so the loop stops one byte short when the count is
             // odd.
@@ -107,6 +107,13 @@ namespace MB4000_Opos_Test
             // first argument.
             if (mod == 1)
                 cmd[len - 1] = this.transHex(0, ptr[ptr.Length - 1]);
+            if (this.isError)
+            {
+                MessageBox.Show("defineGlyph use hex string command in MB1030 printer !!\r\n" +
+                                "such as \"4142430a1d564164\" is :\r\n" +
+                                " print string ABC and feed 100 unit line than full cut paper ");
+                return;
+            }
             string pstr = Encoding.Default.GetString(cmd);
             int res = 1;
 

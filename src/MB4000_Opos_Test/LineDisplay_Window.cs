@@ -54,11 +54,6 @@ namespace MB4000_Opos_Test
         {
             int res = 1;
 
-            // Entries use the form "id:row,col,view_w,view_h,win_w,win_h". The entry is added and
-            // the counter advanced before CreateWindow runs, so both remain even if the call fails
-            // or throws.
-            win_list.Items.Add(win_cnt + ":" + (int)n_row.Value + "," + (int)n_col.Value + "," + (int)view_w.Value + "," + (int)view_h.Value + "," + (int)win_w.Value + "," + (int)win_h.Value);
-            ++win_cnt;
             try
             {
                 // CreateWindow takes each height before its width, while the list entry stores
@@ -69,6 +64,13 @@ namespace MB4000_Opos_Test
             {
                 resultOut.Text += "unknow CreateWindow exception ! => " + ee.Message + "\r\n";
                 return;
+            }
+            // Entries use the form "id:row,col,view_w,view_h,win_w,win_h". Only a window that
+            // CreateWindow made gets an entry and advances the counter.
+            if (res == 0)
+            {
+                win_list.Items.Add(win_cnt + ":" + (int)n_row.Value + "," + (int)n_col.Value + "," + (int)view_w.Value + "," + (int)view_h.Value + "," + (int)win_w.Value + "," + (int)win_h.Value);
+                ++win_cnt;
             }
             resultOut.Text += "CreateWindow :" + res + ", res = " + LineDispMB4000.ResultCode + "\r\n";
         }
@@ -94,8 +96,9 @@ namespace MB4000_Opos_Test
                 resultOut.Text += "unknow DestroyWindow exception ! => " + ee.Message + "\r\n";
                 return;
             }
-            // The entry is removed whenever no SEHException occurs, whatever res is.
-            win_list.Items.Remove(win_list.SelectedItem);
+            // The entry is removed only when the window was destroyed.
+            if (res == 0)
+                win_list.Items.Remove(win_list.SelectedItem);
             resultOut.Text += "DestroyWindow :" + res + ", res = " + LineDispMB4000.ResultCode + "\r\n";
         }
 

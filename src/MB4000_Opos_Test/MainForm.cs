@@ -51,7 +51,7 @@ namespace MB4000_Opos_Test
 
         private void tab_main_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Before Load the character set list is empty, and reflash_data's SelectedIndex would throw.
+            // Before Load the character set list is empty, so reflash_data waits for it.
             if (tab_main.SelectedTab == tabPage_properties && properties_loaded)
                 lineDisplay_Properties.reflash_data();
         }

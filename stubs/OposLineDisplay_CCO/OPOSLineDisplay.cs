@@ -55,7 +55,7 @@ namespace OposLineDisplay_CCO
         private readonly Window[] windows = new Window[5];
         private int current;
         private readonly int[] descriptors = new int[8];
-        private int blinkRate = 500, characterSet, cursorType, deviceBrightness = 100;
+        private int blinkRate = 500, characterSet = 437, cursorType, deviceBrightness = 100;
 
         public OPOSLineDisplay()
         {
@@ -110,10 +110,11 @@ namespace OposLineDisplay_CCO
             set { if (Check(value > 0) == OPOS_SUCCESS) blinkRate = value; }
         }
 
+        /// <summary>A code page from CharacterSetList.</summary>
         public int CharacterSet
         {
             get { return characterSet; }
-            set { if (Check(value >= 0 && value < CharacterSetList.Split(',').Length) == OPOS_SUCCESS) characterSet = value; }
+            set { if (Check(Array.IndexOf(CharacterSetList.Split(','), value + "") >= 0) == OPOS_SUCCESS) characterSet = value; }
         }
 
         public int CurrentWindow
@@ -134,10 +135,11 @@ namespace OposLineDisplay_CCO
             set { if (Check(value >= 0 && value < Rows) == OPOS_SUCCESS) windows[current].Row = value; }
         }
 
+        /// <summary>0 for none, else type n (FIXED 1 to OTHER 6) when CapCursorType has bit n - 1; no blink.</summary>
         public int CursorType
         {
             get { return cursorType; }
-            set { if (Check((value & ~CapCursorType) == 0) == OPOS_SUCCESS) cursorType = value; }
+            set { if (Check(value == 0 || value >= 1 && value <= 6 && (CapCursorType & 1 << (value - 1)) != 0) == OPOS_SUCCESS) cursorType = value; }
         }
 
         public int DeviceBrightness
