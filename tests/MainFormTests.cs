@@ -115,7 +115,7 @@ namespace MB4000_Opos_Test.Tests
         public void VfdDisplaySendsTheTextWithItsAttribute()
         {
             Open();
-            Get<ComboBox>(text, "cb_align").SelectedIndex = 2;
+            Get<ComboBox>(text, "cb_attribute").SelectedIndex = 2;
             Display("HI ESC");
 
             Assert.EndsWith("DisplayText :0, res = 0\r\n", Log);
@@ -275,7 +275,7 @@ namespace MB4000_Opos_Test.Tests
             Open();
             ShowPage("tabPage_window");
             Set(window, "n_id", 3);
-            Get<ComboBox>(window, "cb_align").SelectedIndex = 2;
+            Get<ComboBox>(window, "cb_attribute").SelectedIndex = 2;
             Click(window, "set_descriptor");
             Assert.EndsWith("SetDescriptor :0, res = 0\r\n", Log);
             Assert.EndsWith("Descriptors: 00020000" + Environment.NewLine, shown.ToString());

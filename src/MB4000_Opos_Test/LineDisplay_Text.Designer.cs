@@ -38,7 +38,7 @@ namespace MB4000_Opos_Test
             this.n_col = new System.Windows.Forms.NumericUpDown();
             this.n_row = new System.Windows.Forms.NumericUpDown();
             this.vfd_displayAt = new System.Windows.Forms.Button();
-            this.cb_align = new System.Windows.Forms.ComboBox();
+            this.cb_attribute = new System.Windows.Forms.ComboBox();
             this.vfd_clear = new System.Windows.Forms.Button();
             this.textInput = new System.Windows.Forms.TextBox();
             this.vfd_display = new System.Windows.Forms.Button();
@@ -165,19 +165,19 @@ namespace MB4000_Opos_Test
             this.vfd_displayAt.UseVisualStyleBackColor = true;
             this.vfd_displayAt.Click += new System.EventHandler(this.vfd_displayAt_Click);
             // 
-            // cb_align
+            // cb_attribute
             // 
-            this.cb_align.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_align.FormattingEnabled = true;
-            this.cb_align.Items.AddRange(new object[] {
+            this.cb_attribute.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cb_attribute.FormattingEnabled = true;
+            this.cb_attribute.Items.AddRange(new object[] {
             "NORMAL",
             "BLINK",
             "REVERSE",
             "BLINK_REVERSE"});
-            this.cb_align.Location = new System.Drawing.Point(113, 15);
-            this.cb_align.Name = "cb_align";
-            this.cb_align.Size = new System.Drawing.Size(116, 20);
-            this.cb_align.TabIndex = 3;
+            this.cb_attribute.Location = new System.Drawing.Point(113, 15);
+            this.cb_attribute.Name = "cb_attribute";
+            this.cb_attribute.Size = new System.Drawing.Size(116, 20);
+            this.cb_attribute.TabIndex = 3;
             // 
             // vfd_clear
             // 
@@ -218,7 +218,7 @@ namespace MB4000_Opos_Test
             this.Controls.Add(this.n_col);
             this.Controls.Add(this.n_row);
             this.Controls.Add(this.vfd_displayAt);
-            this.Controls.Add(this.cb_align);
+            this.Controls.Add(this.cb_attribute);
             this.Controls.Add(this.vfd_clear);
             this.Controls.Add(this.textInput);
             this.Controls.Add(this.vfd_display);
@@ -239,7 +239,7 @@ namespace MB4000_Opos_Test
         private System.Windows.Forms.Button vfd_display;
         private System.Windows.Forms.TextBox textInput;
         private System.Windows.Forms.Button vfd_clear;
-        private System.Windows.Forms.ComboBox cb_align;
+        private System.Windows.Forms.ComboBox cb_attribute;
         private System.Windows.Forms.Button vfd_displayAt;
         private System.Windows.Forms.NumericUpDown n_col;
         private System.Windows.Forms.NumericUpDown n_row;

@@ -12,7 +12,7 @@ namespace MB4000_Opos_Test
             this.InitializeComponent();
 
             // A DropDownList starts with nothing selected, and SelectedIndex would then be -1.
-            this.cb_align.SelectedIndex = 0;
+            this.cb_attribute.SelectedIndex = 0;
             this.cb_scrollDir.SelectedIndex = 0;
         }
 
@@ -27,8 +27,8 @@ namespace MB4000_Opos_Test
                 // Every literal "ESC" becomes the escape character, even inside a word.
                 pStr = pStr.Replace("ESC", "\x1B");
 
-                // The cb_align item order matches the OPOS text attribute values 0 to 3.
-                res = this.LineDispMB4000.DisplayText(pStr, this.cb_align.SelectedIndex);
+                // The cb_attribute item order matches the OPOS text attribute values 0 to 3.
+                res = this.LineDispMB4000.DisplayText(pStr, this.cb_attribute.SelectedIndex);
             }
             catch (System.Runtime.InteropServices.SEHException ehex)
             {
@@ -65,7 +65,7 @@ namespace MB4000_Opos_Test
 
                 pStr = pStr.Replace("ESC", "\x1B");
 
-                res = this.LineDispMB4000.DisplayTextAt((int)this.n_row.Value, (int)this.n_col.Value, pStr, this.cb_align.SelectedIndex);
+                res = this.LineDispMB4000.DisplayTextAt((int)this.n_row.Value, (int)this.n_col.Value, pStr, this.cb_attribute.SelectedIndex);
             }
             catch (System.Runtime.InteropServices.SEHException ehex)
             {

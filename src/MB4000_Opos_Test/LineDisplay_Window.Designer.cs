@@ -27,7 +27,7 @@ namespace MB4000_Opos_Test
             this.clear_descriptor = new System.Windows.Forms.Button();
             this.set_descriptor = new System.Windows.Forms.Button();
             this.n_id = new System.Windows.Forms.NumericUpDown();
-            this.cb_align = new System.Windows.Forms.ComboBox();
+            this.cb_attribute = new System.Windows.Forms.ComboBox();
             this.win_list = new System.Windows.Forms.ListBox();
             ((System.ComponentModel.ISupportInitialize)(this.n_row)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.n_col)).BeginInit();
@@ -137,18 +137,18 @@ namespace MB4000_Opos_Test
             this.n_id.Size = new System.Drawing.Size(55, 22);
             this.n_id.TabIndex = 15;
             // 
-            // cb_align
+            // cb_attribute
             // 
-            this.cb_align.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_align.FormattingEnabled = true;
-            this.cb_align.Items.AddRange(new object[] {
+            this.cb_attribute.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cb_attribute.FormattingEnabled = true;
+            this.cb_attribute.Items.AddRange(new object[] {
             "OFF ( 0 )",
             "ON  ( 1 )",
             "BLINK  ( 2 )"});
-            this.cb_align.Location = new System.Drawing.Point(177, 242);
-            this.cb_align.Name = "cb_align";
-            this.cb_align.Size = new System.Drawing.Size(92, 20);
-            this.cb_align.TabIndex = 14;
+            this.cb_attribute.Location = new System.Drawing.Point(177, 242);
+            this.cb_attribute.Name = "cb_attribute";
+            this.cb_attribute.Size = new System.Drawing.Size(92, 20);
+            this.cb_attribute.TabIndex = 14;
             // 
             // win_list
             // 
@@ -170,7 +170,7 @@ namespace MB4000_Opos_Test
             this.BackColor = System.Drawing.SystemColors.Control;
             this.Controls.Add(this.win_list);
             this.Controls.Add(this.n_id);
-            this.Controls.Add(this.cb_align);
+            this.Controls.Add(this.cb_attribute);
             this.Controls.Add(this.clear_descriptor);
             this.Controls.Add(this.set_descriptor);
             this.Controls.Add(this.win_refresh);
@@ -206,7 +206,7 @@ namespace MB4000_Opos_Test
         private System.Windows.Forms.Button clear_descriptor;
         private System.Windows.Forms.Button set_descriptor;
         private System.Windows.Forms.NumericUpDown n_id;
-        private System.Windows.Forms.ComboBox cb_align;
+        private System.Windows.Forms.ComboBox cb_attribute;
         private System.Windows.Forms.ListBox win_list;
     }
 }

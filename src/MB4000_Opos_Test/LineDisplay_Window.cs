@@ -17,7 +17,7 @@ namespace MB4000_Opos_Test
             InitializeComponent();
             // Index 1 is "ON ( 1 )". The selected index itself is passed to SetDescriptor as the
             // attribute value, so the item order must match those numbers.
-            cb_align.SelectedIndex = 1;
+            cb_attribute.SelectedIndex = 1;
         }
 
         private void set_descriptor_Click(object sender, EventArgs e)
@@ -25,7 +25,7 @@ namespace MB4000_Opos_Test
             int res = 1;
             try
             {
-                res = LineDispMB4000.SetDescriptor((int)n_id.Value, cb_align.SelectedIndex);
+                res = LineDispMB4000.SetDescriptor((int)n_id.Value, cb_attribute.SelectedIndex);
             }
             catch (System.Runtime.InteropServices.SEHException ee)
             {
