@@ -28,7 +28,7 @@ namespace MB4000_Opos_Test
         /// </summary>
         private void InitializeComponent()
         {
-            this.panel_a1 = new System.Windows.Forms.Panel();
+            this.panel_glyph = new System.Windows.Forms.Panel();
             this.codeGlyph = new System.Windows.Forms.NumericUpDown();
             this.defineGlyph = new System.Windows.Forms.Button();
             this.dataGlyph = new System.Windows.Forms.TextBox();
@@ -42,24 +42,24 @@ namespace MB4000_Opos_Test
             this.vfd_clear = new System.Windows.Forms.Button();
             this.textInput = new System.Windows.Forms.TextBox();
             this.vfd_display = new System.Windows.Forms.Button();
-            this.panel_a1.SuspendLayout();
+            this.panel_glyph.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.codeGlyph)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.n_unit)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.n_col)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.n_row)).BeginInit();
             this.SuspendLayout();
             // 
-            // panel_a1
+            // panel_glyph
             // 
-            this.panel_a1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panel_a1.Controls.Add(this.codeGlyph);
-            this.panel_a1.Controls.Add(this.defineGlyph);
-            this.panel_a1.Controls.Add(this.dataGlyph);
-            this.panel_a1.Location = new System.Drawing.Point(435, 239);
-            this.panel_a1.Name = "panel_a1";
-            this.panel_a1.Size = new System.Drawing.Size(89, 50);
-            this.panel_a1.TabIndex = 17;
-            this.panel_a1.Visible = false;
+            this.panel_glyph.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel_glyph.Controls.Add(this.codeGlyph);
+            this.panel_glyph.Controls.Add(this.defineGlyph);
+            this.panel_glyph.Controls.Add(this.dataGlyph);
+            this.panel_glyph.Location = new System.Drawing.Point(435, 239);
+            this.panel_glyph.Name = "panel_glyph";
+            this.panel_glyph.Size = new System.Drawing.Size(89, 50);
+            this.panel_glyph.TabIndex = 17;
+            this.panel_glyph.Visible = false;
             // 
             // codeGlyph
             // 
@@ -211,7 +211,7 @@ namespace MB4000_Opos_Test
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.Controls.Add(this.panel_a1);
+            this.Controls.Add(this.panel_glyph);
             this.Controls.Add(this.n_unit);
             this.Controls.Add(this.cb_scrollDir);
             this.Controls.Add(this.scrollText);
@@ -224,8 +224,8 @@ namespace MB4000_Opos_Test
             this.Controls.Add(this.vfd_display);
             this.Name = "LineDisplay_Text";
             this.Size = new System.Drawing.Size(564, 300);
-            this.panel_a1.ResumeLayout(false);
-            this.panel_a1.PerformLayout();
+            this.panel_glyph.ResumeLayout(false);
+            this.panel_glyph.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.codeGlyph)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.n_unit)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.n_col)).EndInit();
@@ -249,6 +249,6 @@ namespace MB4000_Opos_Test
         private System.Windows.Forms.Button defineGlyph;
         private System.Windows.Forms.TextBox dataGlyph;
         private System.Windows.Forms.NumericUpDown codeGlyph;
-        private System.Windows.Forms.Panel panel_a1;
+        private System.Windows.Forms.Panel panel_glyph;
     }
 }

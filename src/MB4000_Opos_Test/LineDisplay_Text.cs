@@ -79,8 +79,8 @@ namespace MB4000_Opos_Test
         {
             string hex = this.dataGlyph.Text;
             // Line breaks and spaces are dropped so the hex may be grouped or wrapped.
-            string t1 = hex.Replace("\n", "").Replace("\r", "").Replace(" ", "");
-            byte[] ptr = Encoding.Default.GetBytes(t1.ToLower());
+            string hexDigits = hex.Replace("\n", "").Replace("\r", "").Replace(" ", "");
+            byte[] ptr = Encoding.Default.GetBytes(hexDigits.ToLower());
 
             // Two hex characters make one byte, and an odd count rounds up; for example, seven
             // characters give len 4 and mod 1.
@@ -126,7 +126,7 @@ namespace MB4000_Opos_Test
                 this.resultOut.Text += "unknow DefineGlyph exception ! => " + ehex.Message + "\r\n";
                 return;
             }
-            this.resultOut.Text += "DefineGlyph : [" + t1 + "] " + res + ", res = " + this.LineDispMB4000.ResultCode + "\r\n";
+            this.resultOut.Text += "DefineGlyph : [" + hexDigits + "] " + res + ", res = " + this.LineDispMB4000.ResultCode + "\r\n";
         }
 
         private void scrollText_Click(object sender, EventArgs e)
