@@ -44,7 +44,7 @@ namespace MB4000_Opos_Test
         private System.Windows.Forms.CheckBox cb_CursorUpdate;
         private System.Windows.Forms.ComboBox cb_CapCursorType;
         private System.Windows.Forms.TabPage tabPage1;
-        private System.Windows.Forms.Label label36;
+        private System.Windows.Forms.Label lab_BinaryConversion;
         private System.Windows.Forms.TextBox txt_ScreenMode;
         private System.Windows.Forms.TextBox txt_ScreenModeList;
         private System.Windows.Forms.TextBox txt_DeviceDescriptors;
@@ -55,7 +55,7 @@ namespace MB4000_Opos_Test
         private System.Windows.Forms.Label lab_CapBlink;
         private System.Windows.Forms.Label lab_ScreenModeList;
         private System.Windows.Forms.CheckBox cb_CapBlinkRate;
-        private System.Windows.Forms.Label lab_blankRate;
+        private System.Windows.Forms.Label lab_BlinkRate;
         private System.Windows.Forms.NumericUpDown V_BlinkRate;
         private System.Windows.Forms.CheckBox cb_CapICharWait;
         private System.Windows.Forms.CheckBox cb_CapBrightness;
@@ -83,9 +83,9 @@ namespace MB4000_Opos_Test
         private System.Windows.Forms.Label lab_MarqueeFormat;
         private System.Windows.Forms.ComboBox cb_MarqueeType;
         private System.Windows.Forms.Label lab_MarqueeType;
-        private System.Windows.Forms.TextBox n_MarqueeUnitWait;
+        private System.Windows.Forms.TextBox txt_MarqueeUnitWait;
         private System.Windows.Forms.Label lab_MarqueeUnitWait;
-        private System.Windows.Forms.TextBox n_MarqueeRepeatWait;
+        private System.Windows.Forms.TextBox txt_MarqueeRepeatWait;
         private System.Windows.Forms.Label lab_MarqueeRepeatWait;
         private System.Windows.Forms.Label pdrv_lab;
         private System.Windows.Forms.TextBox pdrv_text;
@@ -178,13 +178,14 @@ namespace MB4000_Opos_Test
 
             cb_CharacterSetList.Items.AddRange(substrings);
             // CharacterSet is a code page from the list, selected at its place in the split list.
-            // This raises n_CharacterSet_Changed, which writes it back when that place is not 0.
+            // This raises cb_CharacterSetList_SelectedIndexChanged, which writes it back when that
+            // place is not 0.
             cb_CharacterSetList.SelectedIndex = cb_CharacterSetList.Items.IndexOf(LineDispMB4000.CharacterSet + "");
 
             cb_MarqueeFormat.SelectedIndex = LineDispMB4000.MarqueeFormat;
-            n_MarqueeRepeatWait.Text = LineDispMB4000.MarqueeRepeatWait + "";
+            txt_MarqueeRepeatWait.Text = LineDispMB4000.MarqueeRepeatWait + "";
             cb_MarqueeType.SelectedIndex = LineDispMB4000.MarqueeType;
-            n_MarqueeUnitWait.Text = LineDispMB4000.MarqueeUnitWait + "";
+            txt_MarqueeUnitWait.Text = LineDispMB4000.MarqueeUnitWait + "";
             pdrv_text.Text = LineDispMB4000.ServiceObjectDescription;
         }
         /// <summary>
@@ -254,7 +255,7 @@ namespace MB4000_Opos_Test
             n_CursorColumn.Value = LineDispMB4000.CursorColumn;
         }
 
-        private void n_CharacterSet_Changed(object sender, System.EventArgs e)
+        private void cb_CharacterSetList_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             // Writes the selected code page only when its place differs from the last one sent.
             // Repeated events for the same selection cause no device call.
@@ -307,9 +308,9 @@ namespace MB4000_Opos_Test
             this.cb_CapMapCharacterSet = new System.Windows.Forms.CheckBox();
             this.cb_MapCharacterSet = new System.Windows.Forms.CheckBox();
             this.tabPage2 = new System.Windows.Forms.TabPage();
-            this.n_MarqueeUnitWait = new System.Windows.Forms.TextBox();
+            this.txt_MarqueeUnitWait = new System.Windows.Forms.TextBox();
             this.lab_MarqueeUnitWait = new System.Windows.Forms.Label();
-            this.n_MarqueeRepeatWait = new System.Windows.Forms.TextBox();
+            this.txt_MarqueeRepeatWait = new System.Windows.Forms.TextBox();
             this.lab_MarqueeRepeatWait = new System.Windows.Forms.Label();
             this.cb_MarqueeFormat = new System.Windows.Forms.ComboBox();
             this.lab_MarqueeFormat = new System.Windows.Forms.Label();
@@ -350,7 +351,7 @@ namespace MB4000_Opos_Test
             this.cb_CapCompareFirmwareVersion = new System.Windows.Forms.CheckBox();
             this.n_DeviceBrightness = new System.Windows.Forms.NumericUpDown();
             this.lab_DeviceBrightness = new System.Windows.Forms.Label();
-            this.label36 = new System.Windows.Forms.Label();
+            this.lab_BinaryConversion = new System.Windows.Forms.Label();
             this.txt_ScreenMode = new System.Windows.Forms.TextBox();
             this.txt_ScreenModeList = new System.Windows.Forms.TextBox();
             this.txt_DeviceDescriptors = new System.Windows.Forms.TextBox();
@@ -361,7 +362,7 @@ namespace MB4000_Opos_Test
             this.lab_CapBlink = new System.Windows.Forms.Label();
             this.lab_ScreenModeList = new System.Windows.Forms.Label();
             this.cb_CapBlinkRate = new System.Windows.Forms.CheckBox();
-            this.lab_blankRate = new System.Windows.Forms.Label();
+            this.lab_BlinkRate = new System.Windows.Forms.Label();
             this.V_BlinkRate = new System.Windows.Forms.NumericUpDown();
             this.cb_CapICharWait = new System.Windows.Forms.CheckBox();
             this.cb_CapBrightness = new System.Windows.Forms.CheckBox();
@@ -455,7 +456,7 @@ namespace MB4000_Opos_Test
             this.cb_CharacterSetList.Name = "cb_CharacterSetList";
             this.cb_CharacterSetList.Size = new System.Drawing.Size(81, 20);
             this.cb_CharacterSetList.TabIndex = 168;
-            this.cb_CharacterSetList.SelectedIndexChanged += new System.EventHandler(this.n_CharacterSet_Changed);
+            this.cb_CharacterSetList.SelectedIndexChanged += new System.EventHandler(this.cb_CharacterSetList_SelectedIndexChanged);
             // 
             // lab_CharacterSet
             // 
@@ -561,9 +562,9 @@ namespace MB4000_Opos_Test
             // 
             // tabPage2
             // 
-            this.tabPage2.Controls.Add(this.n_MarqueeUnitWait);
+            this.tabPage2.Controls.Add(this.txt_MarqueeUnitWait);
             this.tabPage2.Controls.Add(this.lab_MarqueeUnitWait);
-            this.tabPage2.Controls.Add(this.n_MarqueeRepeatWait);
+            this.tabPage2.Controls.Add(this.txt_MarqueeRepeatWait);
             this.tabPage2.Controls.Add(this.lab_MarqueeRepeatWait);
             this.tabPage2.Controls.Add(this.cb_MarqueeFormat);
             this.tabPage2.Controls.Add(this.lab_MarqueeFormat);
@@ -605,15 +606,15 @@ namespace MB4000_Opos_Test
             this.tabPage2.Text = "window";
             this.tabPage2.UseVisualStyleBackColor = true;
             // 
-            // n_MarqueeUnitWait
+            // txt_MarqueeUnitWait
             // 
-            this.n_MarqueeUnitWait.BackColor = System.Drawing.SystemColors.Control;
-            this.n_MarqueeUnitWait.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.n_MarqueeUnitWait.Location = new System.Drawing.Point(108, 129);
-            this.n_MarqueeUnitWait.Name = "n_MarqueeUnitWait";
-            this.n_MarqueeUnitWait.ReadOnly = true;
-            this.n_MarqueeUnitWait.Size = new System.Drawing.Size(28, 22);
-            this.n_MarqueeUnitWait.TabIndex = 192;
+            this.txt_MarqueeUnitWait.BackColor = System.Drawing.SystemColors.Control;
+            this.txt_MarqueeUnitWait.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.txt_MarqueeUnitWait.Location = new System.Drawing.Point(108, 129);
+            this.txt_MarqueeUnitWait.Name = "txt_MarqueeUnitWait";
+            this.txt_MarqueeUnitWait.ReadOnly = true;
+            this.txt_MarqueeUnitWait.Size = new System.Drawing.Size(28, 22);
+            this.txt_MarqueeUnitWait.TabIndex = 192;
             // 
             // lab_MarqueeUnitWait
             // 
@@ -624,15 +625,15 @@ namespace MB4000_Opos_Test
             this.lab_MarqueeUnitWait.TabIndex = 191;
             this.lab_MarqueeUnitWait.Text = "MarqueeUnitWait";
             // 
-            // n_MarqueeRepeatWait
+            // txt_MarqueeRepeatWait
             // 
-            this.n_MarqueeRepeatWait.BackColor = System.Drawing.SystemColors.Control;
-            this.n_MarqueeRepeatWait.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.n_MarqueeRepeatWait.Location = new System.Drawing.Point(338, 101);
-            this.n_MarqueeRepeatWait.Name = "n_MarqueeRepeatWait";
-            this.n_MarqueeRepeatWait.ReadOnly = true;
-            this.n_MarqueeRepeatWait.Size = new System.Drawing.Size(28, 22);
-            this.n_MarqueeRepeatWait.TabIndex = 190;
+            this.txt_MarqueeRepeatWait.BackColor = System.Drawing.SystemColors.Control;
+            this.txt_MarqueeRepeatWait.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.txt_MarqueeRepeatWait.Location = new System.Drawing.Point(338, 101);
+            this.txt_MarqueeRepeatWait.Name = "txt_MarqueeRepeatWait";
+            this.txt_MarqueeRepeatWait.ReadOnly = true;
+            this.txt_MarqueeRepeatWait.Size = new System.Drawing.Size(28, 22);
+            this.txt_MarqueeRepeatWait.TabIndex = 190;
             // 
             // lab_MarqueeRepeatWait
             // 
@@ -964,7 +965,7 @@ namespace MB4000_Opos_Test
             this.tabPage1.Controls.Add(this.cb_CapCompareFirmwareVersion);
             this.tabPage1.Controls.Add(this.n_DeviceBrightness);
             this.tabPage1.Controls.Add(this.lab_DeviceBrightness);
-            this.tabPage1.Controls.Add(this.label36);
+            this.tabPage1.Controls.Add(this.lab_BinaryConversion);
             this.tabPage1.Controls.Add(this.txt_ScreenMode);
             this.tabPage1.Controls.Add(this.txt_ScreenModeList);
             this.tabPage1.Controls.Add(this.txt_DeviceDescriptors);
@@ -975,7 +976,7 @@ namespace MB4000_Opos_Test
             this.tabPage1.Controls.Add(this.lab_CapBlink);
             this.tabPage1.Controls.Add(this.lab_ScreenModeList);
             this.tabPage1.Controls.Add(this.cb_CapBlinkRate);
-            this.tabPage1.Controls.Add(this.lab_blankRate);
+            this.tabPage1.Controls.Add(this.lab_BlinkRate);
             this.tabPage1.Controls.Add(this.V_BlinkRate);
             this.tabPage1.Controls.Add(this.cb_CapICharWait);
             this.tabPage1.Controls.Add(this.cb_CapBrightness);
@@ -1102,14 +1103,14 @@ namespace MB4000_Opos_Test
             this.lab_DeviceBrightness.TabIndex = 173;
             this.lab_DeviceBrightness.Text = "DeviceBrightness";
             // 
-            // label36
+            // lab_BinaryConversion
             // 
-            this.label36.Location = new System.Drawing.Point(12, 51);
-            this.label36.Name = "label36";
-            this.label36.Size = new System.Drawing.Size(79, 18);
-            this.label36.TabIndex = 117;
-            this.label36.Text = "BinConversion";
-            this.label36.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.lab_BinaryConversion.Location = new System.Drawing.Point(12, 51);
+            this.lab_BinaryConversion.Name = "lab_BinaryConversion";
+            this.lab_BinaryConversion.Size = new System.Drawing.Size(79, 18);
+            this.lab_BinaryConversion.TabIndex = 117;
+            this.lab_BinaryConversion.Text = "BinConversion";
+            this.lab_BinaryConversion.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // txt_ScreenMode
             // 
@@ -1218,15 +1219,15 @@ namespace MB4000_Opos_Test
             this.cb_CapBlinkRate.Text = "CapBlinkRate";
             this.cb_CapBlinkRate.UseVisualStyleBackColor = true;
             // 
-            // lab_blankRate
+            // lab_BlinkRate
             // 
-            this.lab_blankRate.AutoSize = true;
-            this.lab_blankRate.Location = new System.Drawing.Point(331, 169);
-            this.lab_blankRate.Name = "lab_blankRate";
-            this.lab_blankRate.Size = new System.Drawing.Size(52, 12);
-            this.lab_blankRate.TabIndex = 119;
-            this.lab_blankRate.Text = "BlinkRate";
-            this.lab_blankRate.Visible = false;
+            this.lab_BlinkRate.AutoSize = true;
+            this.lab_BlinkRate.Location = new System.Drawing.Point(331, 169);
+            this.lab_BlinkRate.Name = "lab_BlinkRate";
+            this.lab_BlinkRate.Size = new System.Drawing.Size(52, 12);
+            this.lab_BlinkRate.TabIndex = 119;
+            this.lab_BlinkRate.Text = "BlinkRate";
+            this.lab_BlinkRate.Visible = false;
             // 
             // V_BlinkRate
             // 
