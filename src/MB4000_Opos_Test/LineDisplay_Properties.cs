@@ -192,7 +192,7 @@ namespace MB4000_Opos_Test
         /// Re-reads the values that can change at run time. This is the only place n_CurrentWindow
         /// is filled. The handler writes triggered here send back what was just read.
         /// </summary>
-        public void reflash_data()
+        public void refresh_data()
         {
             txt_Columns.Text = LineDispMB4000.Columns + "";
             txt_rows.Text = LineDispMB4000.Rows + "";
@@ -225,7 +225,7 @@ namespace MB4000_Opos_Test
             // values by arrows are 0, 25, 50, 75 and 100.
             if (n_DeviceBrightness.Value >= 25 && n_DeviceBrightness.Value <= 100)
             {
-                // Skipping equal values avoids a device write when Load or reflash_data set the
+                // Skipping equal values avoids a device write when Load or refresh_data set the
                 // spinner to the value just read.
                 if (LineDispMB4000.DeviceBrightness != (int)n_DeviceBrightness.Value)
                 {

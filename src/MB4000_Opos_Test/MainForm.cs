@@ -11,7 +11,7 @@ namespace MB4000_Opos_Test
         /// </summary>
         private OPOSLineDisplay LineDispMB4000 = new OPOSLineDisplay();
         /// <summary>
-        /// Set once the Properties panel's Load has filled its controls; reflash_data waits for it.
+        /// Set once the Properties panel's Load has filled its controls; refresh_data waits for it.
         /// </summary>
         private bool properties_loaded;
 
@@ -51,9 +51,9 @@ namespace MB4000_Opos_Test
 
         private void tab_main_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Before Load the character set list is empty, so reflash_data waits for it.
+            // Before Load the character set list is empty, so refresh_data waits for it.
             if (tab_main.SelectedTab == tabPage_properties && properties_loaded)
-                lineDisplay_Properties.reflash_data();
+                lineDisplay_Properties.refresh_data();
         }
     }
 }
