@@ -173,8 +173,7 @@ namespace MB4000_Opos_Test
 
             // The list is split on commas, and the entries are appended to whatever the combo
             // already holds. A null list throws here.
-            string SubStrings = LineDispMB4000.CharacterSetList;
-            string[] substrings = SubStrings.Split(new char[] { ',' });
+            string[] substrings = LineDispMB4000.CharacterSetList.Split(new char[] { ',' });
 
             cb_CharacterSetList.Items.AddRange(substrings);
             // CharacterSet is a code page from the list, selected at its place in the split list.
