@@ -87,21 +87,14 @@ namespace MB4000_Opos_Test
             int len = (ptr.Length + 1) / 2;
             byte[] cmd = new byte[len];
             int mod = ptr.Length % 2;
-            // The flag is cleared before every conversion and checked after each pair and after the
-            // unpaired last character, so bad input stops the method before anything is sent.
+            // The flag is cleared before every conversion and checked once all characters are
+            // converted, so bad input stops the method before anything is sent.
             this.isError = false;
             // Only whole pairs are read here, so the loop stops one byte short when the count is
             // odd.
             for (int i = 0, j = 0; i < len - mod; i++, j += 2)
             {
                 cmd[i] = this.transHex(ptr[j], ptr[j + 1]);
-                if (this.isError)
-                {
-                    MessageBox.Show("defineGlyph use hex string command in MB1030 printer !!\r\n" +
-                                    "such as \"4142430a1d564164\" is :\r\n" +
-                                    " print string ABC and feed 100 unit line than full cut paper ");
-                    return;
-                }
             }
             // The unpaired last character fills the final byte on its own, with 0 passed as the
             // first argument.
